@@ -1,0 +1,3 @@
+namespace Docker.DotNet;
+
+internal sealed partial class DockerExtendedJsonSerializerContext;
