@@ -25,5 +25,11 @@ namespace Docker.DotNet.Models
 
         [JsonPropertyName("identitytoken")]
         public string IdentityToken { get; set; }
+
+        [JsonPropertyName("auth")]
+        public string Auth { get; set; }
+
+        [JsonPropertyName("registrytoken")]
+        public string RegistryToken { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace Docker.DotNet.Models
 
         [JsonPropertyName("File")]
         public ConfigReferenceFileTarget File { get; set; }
+
+        [JsonPropertyName("Network")]
+        public string Network { get; set; }
     }
 }

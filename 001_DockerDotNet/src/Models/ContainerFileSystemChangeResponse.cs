@@ -15,8 +15,8 @@ namespace Docker.DotNet.Models
         /// <summary>
         /// Gets or sets the kind of filesystem action that has been applied for the corresponding <see cref="Path"/> value.
         /// </summary>
-        /// <seealso cref="Models.ContainerFSKind"/>
+        /// <seealso cref="Models.FileSystemChangeKind"/>
         [JsonPropertyName("Kind")]
-        public ContainerFSKind Kind { get; set; }
+        public FileSystemChangeKind Kind { get; set; }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
 namespace Docker.DotNet.Models
@@ -13,5 +15,20 @@ namespace Docker.DotNet.Models
         /// </summary>
         [JsonPropertyName("Id")]
         public string ID { get; set; }
+
+        [JsonPropertyName("Comment")]
+        public string Comment { get; set; }
+
+        [JsonPropertyName("Created")]
+        public DateTime Created { get; set; }
+
+        [JsonPropertyName("CreatedBy")]
+        public string CreatedBy { get; set; }
+
+        [JsonPropertyName("Size")]
+        public long Size { get; set; }
+
+        [JsonPropertyName("Tags")]
+        public IList<string> Tags { get; set; }
     }
 }

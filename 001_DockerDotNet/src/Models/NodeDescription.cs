@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 
 namespace Docker.DotNet.Models
@@ -8,21 +9,24 @@ namespace Docker.DotNet.Models
     public class NodeDescription
     {
         [JsonPropertyName("Engine")]
-        public NodeEngine Engine { get; set; }
+        public EngineDescription Engine { get; set; }
 
         [JsonPropertyName("Hostname")]
         public string Hostname { get; set; }
 
         [JsonPropertyName("Platform")]
-        public NodePlatform Platform { get; set; }
+        public SwarmPlatform Platform { get; set; }
 
         [JsonPropertyName("Resources")]
-        public NodeResources Resources { get; set; }
+        public SwarmResources Resources { get; set; }
 
         /// <summary>
-        /// TLS details are held in a separate NodeTLSInfo object.
+        /// TLS details are held in a separate TLSInfo object.
         /// </summary>
         [JsonPropertyName("TLSInfo")]
-        public NodeTLSInfo TLSInfo { get; set; }
+        public TLSInfo TLSInfo { get; set; }
+
+        [JsonPropertyName("CSIInfo")]
+        public IList<NodeCSIInfo> CSIInfo { get; set; }
     }
 }

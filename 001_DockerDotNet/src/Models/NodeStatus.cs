@@ -8,12 +8,15 @@ namespace Docker.DotNet.Models
     public class NodeStatus
     {
         [JsonPropertyName("State")]
-        public NodeState State { get; set; }
+        public string State { get; set; }
 
         /// <summary>
         /// IP address of the node.
         /// </summary>
         [JsonPropertyName("Addr")]
         public string Addr { get; set; }
+
+        [JsonPropertyName("Message")]
+        public string Message { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System.Text.Json.Serialization;
 using System;
+using System.Collections.Generic;
 
 namespace Docker.DotNet.Models
 {
@@ -15,10 +16,10 @@ namespace Docker.DotNet.Models
         public string ID { get; set; }
 
         /// <summary>
-        /// JobIteration is its own ObjectVersion, separate from Version below.
+        /// JobIteration is its own Version, separate from Version below.
         /// </summary>
         [JsonPropertyName("JobIteration")]
-        public ObjectVersion JobIteration { get; set; }
+        public Version JobIteration { get; set; }
 
         [JsonPropertyName("NodeID")]
         public string NodeID { get; set; }
@@ -39,6 +40,30 @@ namespace Docker.DotNet.Models
         public TaskStatus Status { get; set; }
 
         [JsonPropertyName("Version")]
-        public ObjectVersion Version { get; set; }
+        public Version Version { get; set; }
+
+        [JsonPropertyName("CreatedAt")]
+        public DateTime? CreatedAt { get; set; }
+
+        [JsonPropertyName("UpdatedAt")]
+        public DateTime? UpdatedAt { get; set; }
+
+        [JsonPropertyName("Name")]
+        public string Name { get; set; }
+
+        [JsonPropertyName("Labels")]
+        public IDictionary<string, string> Labels { get; set; }
+
+        [JsonPropertyName("Spec")]
+        public TaskSpec Spec { get; set; }
+
+        [JsonPropertyName("NetworksAttachments")]
+        public IList<NetworkAttachment> NetworksAttachments { get; set; }
+
+        [JsonPropertyName("GenericResources")]
+        public IList<GenericResource> GenericResources { get; set; }
+
+        [JsonPropertyName("Volumes")]
+        public IList<VolumeAttachment> Volumes { get; set; }
     }
 }

@@ -3,7 +3,7 @@ namespace Docker.DotNet.Models
     /// <summary>
     /// Specifies the values for a container filesystem change log.
     /// </summary>
-    public enum ContainerFSKind
+    public enum FileSystemChangeKind
     {
         /// <summary>
         /// The container FS kind represetents a modification log.

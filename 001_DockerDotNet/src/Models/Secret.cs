@@ -1,0 +1,26 @@
+using System;
+using System.Text.Json.Serialization;
+
+namespace Docker.DotNet.Models
+{
+    /// <summary>
+    /// A swarm secret.
+    /// </summary>
+    public class Secret
+    {
+        [JsonPropertyName("CreatedAt")]
+        public DateTime? CreatedAt { get; set; }
+
+        [JsonPropertyName("ID")]
+        public string ID { get; set; }
+
+        [JsonPropertyName("Spec")]
+        public SwarmSecretSpec Spec { get; set; }
+
+        [JsonPropertyName("UpdatedAt")]
+        public DateTime? UpdatedAt { get; set; }
+
+        [JsonPropertyName("Version")]
+        public Version Version { get; set; }
+    }
+}
