@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 namespace Docker.DotNet
 {
@@ -15,7 +14,6 @@ namespace Docker.DotNet
     // metadata too. TypeInfoPropertyName sets the accessor name. For example, Dictionary<string,
     // string>[] is exposed as ContainerTopResponseArray. Dictionary<string, string> is exposed as
     // IDictionaryStringString, kept apart from the IDictionary<string, string> entry.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "11.0.15.3018")]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.Dictionary<string, string>[]), TypeInfoPropertyName = "ContainerTopResponseArray")]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.Dictionary<string, global::Docker.DotNet.Models.AuthConfig>))]
     [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.Dictionary<string, string>), TypeInfoPropertyName = "IDictionaryStringString")]

@@ -8,16 +8,13 @@ namespace Docker.DotNet
 {
     internal sealed partial class DockerExtendedJsonSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Docker.DotNet.Models.PluginDescription> _PluginDescription;
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Docker.DotNet.Models.PluginDevice> _PluginDevice;
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Docker.DotNet.Models.PluginEnv> _PluginEnv;
 
         /// <summary>
         /// Defines the source generated JSON serialization contract metadata for a given type.
         /// </summary>
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Docker.DotNet.Models.PluginConfig> PluginConfig
         {
-            get;
+            get => _PluginConfig ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Docker.DotNet.Models.PluginConfig>)Options.GetTypeInfo(typeof(global::Docker.DotNet.Models.PluginConfig));
         }
 
         private void PluginConfigSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Docker.DotNet.Models.PluginConfig value)

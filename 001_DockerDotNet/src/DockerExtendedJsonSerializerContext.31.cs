@@ -261,9 +261,9 @@ namespace Docker.DotNet
         }
 
         /// <summary>
-        /// Builds the metadata for Secret. No SerializeHandler is set, so Secret is always written
-        /// through the property metadata below. The nullability flags set there are therefore
-        /// always in play.
+        /// Builds the metadata for Secret. Where the options allow the fast path, Secret is written
+        /// by SecretSerializeHandler; otherwise through the property metadata below, whose
+        /// nullability flags then apply.
         /// </summary>
         private JsonTypeInfo<global::Docker.DotNet.Models.Secret> Create_Secret(JsonSerializerOptions options)
         {

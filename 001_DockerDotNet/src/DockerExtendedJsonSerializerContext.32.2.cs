@@ -298,7 +298,8 @@ namespace Docker.DotNet
             writer.WriteString(PropName_Name, value.Name!);
             writer.WritePropertyName(PropName_Labels);
             IDictionaryStringStringSerializeHandler(writer, value.Labels!);
-            writer.WriteBase64String(PropName_Data, value.Data!);
+            writer.WritePropertyName(PropName_Data);
+            WriteByteArrayValue(writer, value.Data);
             writer.WritePropertyName(PropName_Driver);
             SwarmDriverSerializeHandler(writer, value.Driver!);
             writer.WritePropertyName(PropName_Templating);

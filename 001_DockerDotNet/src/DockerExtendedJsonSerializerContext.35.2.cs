@@ -55,12 +55,12 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "State",
-            JsonPropertyName = "State"
+            JsonPropertyName = "State",
+            // The attribute lookup runs only when attributes are requested. It matches on the exact
+            // name, property type and an empty index list, so renaming State or changing its type on
+            // UpdateStatus makes this return null.
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("State", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        // The attribute lookup runs only when attributes are requested. It matches on the exact
-        // name, property type and an empty index list, so renaming State or changing its type on
-        // UpdateStatus makes this return null.
-        stateInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("State", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null);
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, stateInfo);
         JsonPropertyInfoValues<DateTime?> startedAtInfo = new JsonPropertyInfoValues<DateTime?>
         {
@@ -79,9 +79,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "StartedAt",
-            JsonPropertyName = "StartedAt"
+            JsonPropertyName = "StartedAt",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("StartedAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(DateTime?), Array.Empty<Type>(), null)
         };
-        startedAtInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("StartedAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(DateTime?), Array.Empty<Type>(), null);
         properties[1] = JsonMetadataServices.CreatePropertyInfo(options, startedAtInfo);
         JsonPropertyInfoValues<DateTime?> completedAtInfo = new JsonPropertyInfoValues<DateTime?>
         {
@@ -100,9 +100,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "CompletedAt",
-            JsonPropertyName = "CompletedAt"
+            JsonPropertyName = "CompletedAt",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("CompletedAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(DateTime?), Array.Empty<Type>(), null)
         };
-        completedAtInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("CompletedAt", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(DateTime?), Array.Empty<Type>(), null);
         properties[2] = JsonMetadataServices.CreatePropertyInfo(options, completedAtInfo);
         JsonPropertyInfoValues<string> messageInfo = new JsonPropertyInfoValues<string>
         {
@@ -121,9 +121,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "Message",
-            JsonPropertyName = "Message"
+            JsonPropertyName = "Message",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("Message", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        messageInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.UpdateStatus).GetProperty("Message", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null);
         properties[3] = JsonMetadataServices.CreatePropertyInfo(options, messageInfo);
         return properties;
     }
@@ -221,9 +221,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "Index",
-            JsonPropertyName = "Index"
+            JsonPropertyName = "Index",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.Version).GetProperty("Index", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(ulong?), Array.Empty<Type>(), null)
         };
-        indexInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.Version).GetProperty("Index", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(ulong?), Array.Empty<Type>(), null);
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, indexInfo);
         return properties;
     }
@@ -298,9 +298,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "ID",
-            JsonPropertyName = "ID"
+            JsonPropertyName = "ID",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("ID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        idInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("ID", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null);
         properties[0] = JsonMetadataServices.CreatePropertyInfo(options, idInfo);
         JsonPropertyInfoValues<string> sourceInfo = new JsonPropertyInfoValues<string>
         {
@@ -319,9 +319,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "Source",
-            JsonPropertyName = "Source"
+            JsonPropertyName = "Source",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("Source", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        sourceInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("Source", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null);
         properties[1] = JsonMetadataServices.CreatePropertyInfo(options, sourceInfo);
         JsonPropertyInfoValues<string> targetInfo = new JsonPropertyInfoValues<string>
         {
@@ -340,9 +340,9 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             IsExtensionData = false,
             NumberHandling = null,
             PropertyName = "Target",
-            JsonPropertyName = "Target"
+            JsonPropertyName = "Target",
+            AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("Target", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null)
         };
-        targetInfo.AttributeProviderFactory = () => typeof(global::Docker.DotNet.Models.VolumeAttachment).GetProperty("Target", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, typeof(string), Array.Empty<Type>(), null);
         properties[2] = JsonMetadataServices.CreatePropertyInfo(options, targetInfo);
         return properties;
     }

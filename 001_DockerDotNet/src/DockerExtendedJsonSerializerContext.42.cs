@@ -24,9 +24,9 @@ namespace Docker.DotNet
             writer.WriteStartObject();
             writer.WriteString(PropName_TrustRoot, value.TrustRoot);
             writer.WritePropertyName(PropName_CertIssuerSubject);
-            this.WriteByteArrayValue(writer, value.CertIssuerSubject);
+            WriteByteArrayValue(writer, value.CertIssuerSubject);
             writer.WritePropertyName(PropName_CertIssuerPublicKey);
-            this.WriteByteArrayValue(writer, value.CertIssuerPublicKey);
+            WriteByteArrayValue(writer, value.CertIssuerPublicKey);
             writer.WriteEndObject();
         }
 

@@ -24,7 +24,6 @@ namespace Docker.DotNet;
 [System.Text.Json.Serialization.JsonSerializable(typeof(Docker.DotNet.Models.SwarmService[]))]
 [System.Text.Json.Serialization.JsonSerializable(typeof(Docker.DotNet.Models.TaskResponse[]))]
 [System.Text.Json.Serialization.JsonSerializable(typeof(DockerConfig.DockerContextMeta))]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "11.0.15.3018")]
 internal sealed partial class DockerExtendedJsonSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
 {
     // Builds the property metadata for ContainerListResponse against the given options. Each call
