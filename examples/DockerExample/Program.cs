@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
+using System.Threading.Tasks;
+using Docker.DotNet;
+using Docker.DotNet.Handler.Abstractions;
+using Docker.DotNet.Models;
+using Docker.DotNet.NativeHttp;
+
+// Starts each job of the library on the user's own input:
+//   json <root> <file>   reads the file as the named root and prints it written back
+//   attach <endpoint>    attaches through the native handler and echoes standard input
+var context = DockerExtendedJsonSerializerContext.Default;
+var roots = new Dictionary<string, Func<string, string>>
+{
+    ["containers"] = Through(context.ContainerListResponseArray),
+    ["changes"] = Through(context.ContainerFileSystemChangeResponseArray),
+    ["images"] = Through(context.ImagesListResponseArray),
+    ["history"] = Through(context.ImageHistoryResponseArray),
+    ["search"] = Through(context.ImageSearchResponseArray),
+    ["networks"] = Through(context.NetworkResponseArray),
+    ["plugins"] = Through(context.PluginArray),
+    ["privileges"] = Through(context.PluginPrivilegeArray),
+    ["privilege-body"] = Through(context.IListPluginPrivilege),
+    ["nodes"] = Through(context.NodeListResponseArray),
+    ["services"] = Through(context.SwarmServiceArray),
+    ["tasks"] = Through(context.TaskResponseArray),
+    ["secrets"] = Through(context.SecretArray),
+    ["configs"] = Through(context.SwarmConfigArray),
+    ["auths"] = Through(context.DictionaryStringAuthConfig),
+    ["filters"] = Through(context.IDictionaryStringIDictionaryStringBoolean),
+    ["labels"] = Through(context.IDictionaryStringString),
+    ["strings"] = Through(context.IListString),
+    ["string"] = Through(context.String),
+    ["maps"] = Through(context.DictionaryStringStringArray),
+    ["context-meta"] = Through(context.DockerContextMeta),
+    ["error"] = ByAttributes<ErrorResponse>(),
+    ["message-error"] = ByAttributes<JSONMessageError>(),
+    ["build-info"] = ByAttributes<BuildInformation>(),
+};
+
+if (args.Length == 3 && args[0] == "json")
+{
+    if (!roots.TryGetValue(args[1], out var roundTrip))
+    {
+        Console.Error.WriteLine($"Unknown root '{args[1]}'. Known roots: {string.Join(", ", roots.Keys)}");
+        return 1;
+    }
+
+    Console.WriteLine(roundTrip(File.ReadAllText(args[2])));
+    return 0;
+}
+
+if (args.Length == 2 && args[0] == "attach")
+{
+    using var client = new HttpClient(NativeHttpHandler.Create(new Uri(args[1]))) { BaseAddress = new Uri("http://localhost/") };
+    using var scope = new HijackScope();
+    using var request = new HttpRequestMessage(HttpMethod.Post, "containers/example/attach?stream=1&stdin=1&stdout=1&stderr=1");
+    request.Headers.Connection.Add("Upgrade");
+    request.Headers.Upgrade.Add(new("tcp"));
+
+    using var response = await client.SendAsync(request, HttpCompletionOption.ResponseHeadersRead);
+    if (response.StatusCode != HttpStatusCode.SwitchingProtocols)
+    {
+        Console.Error.WriteLine($"{(int)response.StatusCode}: {await response.Content.ReadAsStringAsync()}");
+        return 1;
+    }
+
+    using var upgraded = await response.Content.ReadAsStreamAsync();
+    await Console.OpenStandardInput().CopyToAsync(upgraded);
+    scope.Socket.Shutdown(SocketShutdown.Send);
+    await upgraded.CopyToAsync(Console.OpenStandardOutput());
+    return 0;
+}
+
+Console.Error.WriteLine("usage: json <root> <file> | attach <endpoint>");
+Console.Error.WriteLine($"roots: {string.Join(", ", roots.Keys)}");
+return 1;
+
+static Func<string, string> Through<T>(JsonTypeInfo<T> typeInfo) =>
+    json => JsonSerializer.Serialize(JsonSerializer.Deserialize(json, typeInfo), typeInfo);
+
+static Func<string, string> ByAttributes<T>() =>
+    json => JsonSerializer.Serialize(JsonSerializer.Deserialize<T>(json));
