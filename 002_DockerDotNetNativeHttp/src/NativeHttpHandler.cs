@@ -27,7 +27,7 @@ namespace Docker.DotNet.NativeHttp
                 {
                     var socket = remote is UnixDomainSocketEndPoint
                         ? new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.Unspecified)
-                        : new Socket(SocketType.Stream, ProtocolType.Tcp) { NoDelay = true };
+                        : new Socket(SocketType.Stream, ProtocolType.Tcp);
                     try
                     {
                         await socket.ConnectAsync(remote, cancellationToken);
