@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
 using System.Threading.Tasks;
 using Docker.DotNet;
@@ -15,7 +16,12 @@ using Docker.DotNet.NativeHttp;
 // Starts each job of the library on the user's own input:
 //   json <root> <file>   reads the file as the named root and prints it written back
 //   attach <endpoint>    attaches through the native handler and echoes standard input
-var context = DockerExtendedJsonSerializerContext.Default;
+// The options carry the engine's own formats, which the context leaves to its caller: times as
+// Unix seconds or ISO 8601, durations as integer nanoseconds, task states as lower-case names.
+var context = new DockerExtendedJsonSerializerContext(new JsonSerializerOptions
+{
+    Converters = { new EngineTimeConverter(), new NanosecondsConverter(), new JsonStringEnumConverter<TaskState>(JsonNamingPolicy.CamelCase) },
+});
 var roots = new Dictionary<string, Func<string, string>>
 {
     ["containers"] = Through(context.ContainerListResponseArray),
@@ -87,3 +93,23 @@ static Func<string, string> Through<T>(JsonTypeInfo<T> typeInfo) =>
 
 static Func<string, string> ByAttributes<T>() =>
     json => JsonSerializer.Serialize(JsonSerializer.Deserialize<T>(json));
+
+file sealed class EngineTimeConverter : JsonConverter<DateTime>
+{
+    public override DateTime Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
+        reader.TokenType == JsonTokenType.Number
+            ? DateTimeOffset.FromUnixTimeSeconds(reader.GetInt64()).UtcDateTime
+            : reader.GetDateTime();
+
+    public override void Write(Utf8JsonWriter writer, DateTime value, JsonSerializerOptions options) =>
+        writer.WriteStringValue(value);
+}
+
+file sealed class NanosecondsConverter : JsonConverter<TimeSpan>
+{
+    public override TimeSpan Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options) =>
+        TimeSpan.FromTicks(reader.GetInt64() / 100);
+
+    public override void Write(Utf8JsonWriter writer, TimeSpan value, JsonSerializerOptions options) =>
+        writer.WriteNumberValue(value.Ticks * 100);
+}
