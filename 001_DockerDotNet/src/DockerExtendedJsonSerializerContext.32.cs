@@ -37,11 +37,11 @@ internal sealed partial class DockerExtendedJsonSerializerContext : JsonSerializ
             JsonPropertyName = "VIP",
             AttributeProviderFactory = static () => typeof(ServiceInfo).GetProperty("VIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, typeof(string), [], null),
         });
-        // VIP is declared as string? here, but these flags still mark it non-nullable. Under
-        // RespectNullableAnnotations a null VIP is rejected, while Ports and Tasks, which carry no
-        // such flags, accept null.
-        properties[0].IsGetNullable = false;
-        properties[0].IsSetNullable = false;
+        // VIP is declared as string? here, and these flags mark it nullable. Under
+        // RespectNullableAnnotations a null VIP is accepted, as are Ports and Tasks, which carry no
+        // such flags.
+        properties[0].IsGetNullable = true;
+        properties[0].IsSetNullable = true;
 
         // Ports
         properties[1] = JsonMetadataServices.CreatePropertyInfo<IList<string>?>(options, new JsonPropertyInfoValues<IList<string>?>
