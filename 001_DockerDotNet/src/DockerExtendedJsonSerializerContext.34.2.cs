@@ -362,8 +362,22 @@ namespace Docker.DotNet
             // The certificate issuer subject and public key are byte arrays. They are written as
             // Base64 strings, so a 3-byte array becomes a 4-character string. Readers must decode
             // them as Base64, not as a JSON array of numbers.
-            writer.WriteBase64String(PropName_CertIssuerSubject, value.CertIssuerSubject);
-            writer.WriteBase64String(PropName_CertIssuerPublicKey, value.CertIssuerPublicKey);
+            if (value.CertIssuerSubject == null)
+            {
+                writer.WriteNull(PropName_CertIssuerSubject);
+            }
+            else
+            {
+                writer.WriteBase64String(PropName_CertIssuerSubject, value.CertIssuerSubject);
+            }
+            if (value.CertIssuerPublicKey == null)
+            {
+                writer.WriteNull(PropName_CertIssuerPublicKey);
+            }
+            else
+            {
+                writer.WriteBase64String(PropName_CertIssuerPublicKey, value.CertIssuerPublicKey);
+            }
 
             writer.WriteEndObject();
         }
