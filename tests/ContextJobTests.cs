@@ -93,6 +93,10 @@ namespace Docker.DotNet.Tests
             Assert.Equal("10.0.0.6", networks[0].Services["web"].Tasks[0].EndpointIP);
             Assert.Equal("config_only_network", networks[0].ConfigFrom.Network);
             Assert.Null(networks[1].Peers);
+
+            var strict = new DockerExtendedJsonSerializerContext(new JsonSerializerOptions { RespectNullableAnnotations = true });
+            var noVip = JsonRoundTrip.Check(@"{""VIP"": null, ""Ports"": null, ""LocalLBIndex"": 0, ""Tasks"": null}", strict.ServiceInfo);
+            Assert.Null(noVip.VIP);
         }
 
         [Fact]
