@@ -6,14 +6,14 @@ using Xunit;
 
 namespace Docker.DotNet.Tests
 {
-    // J1-J8: the engine's JSON read into the models and written back through
+    // The engine's JSON read into the models and written back through
     // DockerExtendedJsonSerializerContext.Default, as a caller inside the library does.
     public class ContextJobTests
     {
         private static readonly DockerExtendedJsonSerializerContext Context = DockerExtendedJsonSerializerContext.Default;
 
         [Fact]
-        public void J1_ContainerListAndFileSystemChanges()
+        public void ContainerListAndFileSystemChanges()
         {
             var containers = JsonRoundTrip.Check(@"[
               {""Id"": ""8dfafdbc3a40"", ""Names"": [""/boring_feynman""], ""Image"": ""ubuntu:latest"", ""ImageID"": ""sha256:d74508fb6632"",
@@ -40,7 +40,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J2_ImageListHistoryAndSearch()
+        public void ImageListHistoryAndSearch()
         {
             var images = JsonRoundTrip.Check(@"[
               {""Id"": ""sha256:ec3f0931a6e6"", ""ParentId"": """", ""RepoTags"": [""example:1.0"", ""example:latest""], ""RepoDigests"": [""example@sha256:afcc7f1ac1b4""],
@@ -73,7 +73,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J3_NetworkList()
+        public void NetworkList()
         {
             var networks = JsonRoundTrip.Check(@"[
               {""Name"": ""my_network"", ""Id"": ""7d86d31b1478e7ca"", ""Created"": ""2024-04-01T14:00:00Z"", ""Scope"": ""swarm"", ""Driver"": ""overlay"",
@@ -100,7 +100,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J4_PluginListAndPrivileges()
+        public void PluginListAndPrivileges()
         {
             var plugins = JsonRoundTrip.Check(@"[
               {""Id"": ""5724e2c8652da337"", ""Name"": ""tiborvass/sample-volume-plugin"", ""Enabled"": true, ""PluginReference"": ""localhost:5000/tiborvass/sample-volume-plugin:latest"",
@@ -137,7 +137,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J5_SwarmNodesServicesTasksSecretsConfigs()
+        public void SwarmNodesServicesTasksSecretsConfigs()
         {
             var nodes = JsonRoundTrip.Check(@"[
               {""ID"": ""24ifsmvkjbyhk"", ""Version"": {""Index"": 373531}, ""CreatedAt"": ""2024-08-18T10:44:24Z"", ""UpdatedAt"": ""2024-08-19T07:38:32Z"",
@@ -206,7 +206,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J6_RegistryAuthMapUsesLowerCaseWireNames()
+        public void RegistryAuthMapUsesLowerCaseWireNames()
         {
             var auths = JsonRoundTrip.Check(@"{
               ""https://index.docker.io/v1/"": {""username"": ""hannibal"", ""password"": ""xxxx"", ""serveraddress"": ""https://index.docker.io/v1/"", ""auth"": ""aGFubmliYWw6eHh4eA==""},
@@ -221,7 +221,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J7_QueryAndBodyParameters()
+        public void QueryAndBodyParameters()
         {
             var filters = JsonRoundTrip.Check(@"{""label"": {""com.example=1"": true, ""tier"": true}, ""status"": {""running"": true}}",
                 Context.IDictionaryStringIDictionaryStringBoolean);
@@ -239,7 +239,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public void J8_ContextMetaGivesTheDockerEndpoint()
+        public void ContextMetaGivesTheDockerEndpoint()
         {
             var meta = JsonSerializer.Deserialize(@"{""Name"": ""remote"", ""Metadata"": {""Description"": ""build box""},
               ""Endpoints"": {""docker"": {""Host"": ""unix:///var/run/docker.sock"", ""SkipTLSVerify"": false}}}", Context.DockerContextMeta);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Docker.DotNet.Tests
 {
-    // The rules that jobs J1-J8 rest on.
+    // The rules that the serializer context jobs rest on.
     public class ContextRuleTests
     {
         private static readonly DockerExtendedJsonSerializerContext Context = DockerExtendedJsonSerializerContext.Default;

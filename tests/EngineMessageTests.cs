@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Docker.DotNet.Tests
 {
-    // J9: engine error and progress messages, read by the reflection serializer through the
+    // Engine error and progress messages, read by the reflection serializer through the
     // models' own attributes.
     public class EngineMessageTests
     {

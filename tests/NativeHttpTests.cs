@@ -42,7 +42,7 @@ namespace Docker.DotNet.Tests
         }
 
         [Fact]
-        public async Task J10_UpgradedConnection_EchoesUntilSendSideIsShutDownThroughTrackedSocket()
+        public async Task UpgradedConnection_EchoesUntilSendSideIsShutDownThroughTrackedSocket()
         {
             var token = _timeout.Token;
             using var scope = new HijackScope();
